@@ -112,12 +112,14 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTextBoxColumn1,
             this.ikDataGridTextBoxColumn2});
             this.ikDataGridTableStyle1.HeaderForeColor = System.Drawing.SystemColors.ControlText;
+            this.ikDataGridTableStyle1.MappingName = "AttendanceRecord";
             // 
             // ikDataGridTextBoxColumn1
             // 
             this.ikDataGridTextBoxColumn1.Format = "";
             this.ikDataGridTextBoxColumn1.FormatInfo = null;
             this.ikDataGridTextBoxColumn1.HeaderText = "员工";
+            this.ikDataGridTextBoxColumn1.MappingName = "employee_no";
             this.ikDataGridTextBoxColumn1.Width = 75;
             // 
             // ikDataGridTextBoxColumn2
@@ -125,6 +127,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.ikDataGridTextBoxColumn2.Format = "";
             this.ikDataGridTextBoxColumn2.FormatInfo = null;
             this.ikDataGridTextBoxColumn2.HeaderText = "日期";
+            this.ikDataGridTextBoxColumn2.MappingName = "record_time";
             this.ikDataGridTextBoxColumn2.Width = 120;
             // 
             // ikPanel3
@@ -156,6 +159,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch2.Size = new System.Drawing.Size(113, 23);
             this.btnSearch2.TabIndex = 18;
             this.btnSearch2.Text = "查询食堂资料";
+            this.btnSearch2.Click += new System.EventHandler(this.btnSearch2_Click);
             // 
             // btnEmpty
             // 
@@ -165,6 +169,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnEmpty.Size = new System.Drawing.Size(71, 23);
             this.btnEmpty.TabIndex = 16;
             this.btnEmpty.Text = "清空";
+            this.btnEmpty.Click += new System.EventHandler(this.btnEmpty_Click);
             // 
             // btnSearch
             // 
@@ -174,6 +179,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnSearch.Size = new System.Drawing.Size(113, 23);
             this.btnSearch.TabIndex = 15;
             this.btnSearch.Text = "查询考勤资料";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
             // 
             // tbEmployee1
             // 
@@ -283,6 +289,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.btnPrint.Size = new System.Drawing.Size(71, 23);
             this.btnPrint.TabIndex = 19;
             this.btnPrint.Text = "打印";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // FrmPrimaryAttendance
             // 
